@@ -336,14 +336,19 @@ namespace s12newed {
 				dat = new byte[f.Length];
 				f.Read(dat, 0, dat.Length);
 			}
-			catch (Exception) { }
+			catch (Exception) {
+				MessageBox.Show("ファイルを開けませんでした。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+				fileClose();
+				return;
+			}
 			finally { if (f != null) { f.Close(); } }
 
 			// The file must start with these bytes. Code page 932 encodes each ASCII letter as one
-			// byte, so this checks the first 9 bytes of the file.
+			// byte, so this checks the first 9 bytes of the file. A file too short to hold the 300
+			// records below is refused the same way.
 			byte[] sign = System.Text.Encoding.GetEncoding(932).GetBytes("SAN12MAKE");
 			for (int i = 0; i < sign.Length; i++) {
-				if (dat[i] != sign[i]) {
+				if (dat.Length < 0x14 + 300 * 264 || dat[i] != sign[i]) {
 					MessageBox.Show("三國志12の新武将ファイルではありません。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
 					fileClose();
 					return;
@@ -392,7 +397,15 @@ namespace s12newed {
 				f = File.Open(filePath, FileMode.Create);
 				f.Write(dat, 0, dat.Length);
 			}
-			catch (Exception) { }
+			catch (Exception) {
+				// The new file could not be written, so the previous version is put back from the
+				// backup and the unsaved mark stays.
+				if (f != null) { f.Close(); f = null; }
+				File.Delete(filePath);
+				File.Move(filePath + ".bak", filePath);
+				MessageBox.Show("保存に失敗しました。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+				return;
+			}
 			finally { if (f != null) { f.Close(); } }
 			// The unsaved mark is cleared only here and in fileClose.
 			edited = false;

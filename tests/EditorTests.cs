@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
+using System.Runtime.InteropServices;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
@@ -60,19 +61,37 @@ namespace s12newed.Tests {
 			Assert.Equal((byte)55, cells["戦法"]);
 		}
 
-		[Fact]
-		public void OpenRefusesAFileWithoutTheSignature() {
+		[Theory]
+		[InlineData("signature", "三國志12の新武将ファイルではありません。")]
+		[InlineData("short", "三國志12の新武将ファイルではありません。")]
+		[InlineData("locked", "ファイルを開けませんでした。")]
+		public void OpenRefusesAFileItCannotUse(String fault, String message) {
 			String path = Temp();
-			File.WriteAllBytes(path, new byte[20 + 300 * 264]);
+			byte[] dat = MakeFile(path);
+			if (fault == "signature") {
+				File.WriteAllBytes(path, new byte[dat.Length]);
+			}
+			if (fault == "short") {
+				Array.Resize(ref dat, 20 + 299 * 264);
+				File.WriteAllBytes(path, dat);
+			}
+			// Another stream that shares nothing keeps the program from opening the file.
+			FileStream held = fault == "locked" ? File.Open(path, FileMode.Open, FileAccess.Read, FileShare.None) : null;
 			object busyo = null, source = null;
 			bool saveEnabled = true;
-			List<String> seen = Run(main => {
-				Call(main, "fileOpen", path);
-				busyo = Field<object>(main, "busyo");
-				source = Field<DataGridView>(main, "grdBusyoList").DataSource;
-				saveEnabled = Field<ToolStripMenuItem>(main, "idMenuSave").Enabled;
-			}, Answer(DialogResult.OK));
-			Assert.Equal(new[] { "エラー: 三國志12の新武将ファイルではありません。" }, seen);
+			List<String> seen;
+			try {
+				seen = Run(main => {
+					Call(main, "fileOpen", path);
+					busyo = Field<object>(main, "busyo");
+					source = Field<DataGridView>(main, "grdBusyoList").DataSource;
+					saveEnabled = Field<ToolStripMenuItem>(main, "idMenuSave").Enabled;
+				}, Answer(DialogResult.OK));
+			}
+			finally {
+				if (held != null) { held.Close(); }
+			}
+			Assert.Equal(new[] { "エラー: " + message }, seen);
 			Assert.Null(busyo);
 			Assert.Null(source);
 			Assert.False(saveEnabled);
@@ -203,6 +222,42 @@ namespace s12newed.Tests {
 			Assert.Equal(127, reopened);
 			Assert.Equal("三國志12新武将いじった", title);
 		}
+
+		[Fact]
+		public void SaveThatCannotWriteTheFilePutsTheOldOneBackAndSaysSo() {
+			String path = Temp();
+			byte[] before = MakeFile(path);
+			String title = null;
+			List<String> seen = Run(main => {
+				Call(main, "fileOpen", path);
+				Edit(main, 7);
+				// As on a full disk, a file of this process may grow to 4096 bytes only, and a
+				// write past that fails instead of ending the process with SIGXFSZ.
+				ulong[] limit = new ulong[2];
+				getrlimit(1, limit);
+				signal(25, (IntPtr)1);
+				setrlimit(1, new ulong[] { 4096, limit[1] });
+				try {
+					Call(main, "idMenuSave_Click", null, EventArgs.Empty);
+				}
+				finally {
+					setrlimit(1, limit);
+				}
+				title = main.Text;
+			}, f => Call(f, "btnSet_Click", null, EventArgs.Empty), Answer(DialogResult.OK));
+			Assert.Equal(new[] { "武将編集", "エラー: 保存に失敗しました。" }, seen);
+			Assert.Equal(before, File.ReadAllBytes(path));
+			Assert.Equal("三國志12新武将いじった *", title);
+		}
+
+		[DllImport("libc")]
+		static extern int getrlimit(int resource, ulong[] limit);
+
+		[DllImport("libc")]
+		static extern int setrlimit(int resource, ulong[] limit);
+
+		[DllImport("libc")]
+		static extern IntPtr signal(int number, IntPtr handler);
 
 		[Fact]
 		public void CloseAndExitAfterAnEditAskFirst() {
