@@ -250,15 +250,6 @@ namespace s12newed.Tests {
 			Assert.Equal("三國志12新武将いじった *", title);
 		}
 
-		[DllImport("libc")]
-		static extern int getrlimit(int resource, ulong[] limit);
-
-		[DllImport("libc")]
-		static extern int setrlimit(int resource, ulong[] limit);
-
-		[DllImport("libc")]
-		static extern IntPtr signal(int number, IntPtr handler);
-
 		[Fact]
 		public void CloseAndExitAfterAnEditAskFirst() {
 			String path = Temp();
@@ -375,6 +366,16 @@ namespace s12newed.Tests {
 		static T Field<T>(object o, String name) {
 			return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
 		}
+
+		// Resource 1 is RLIMIT_FSIZE, signal 25 is SIGXFSZ and handler 1 is SIG_IGN on Linux.
+		[DllImport("libc")]
+		static extern int getrlimit(int resource, ulong[] limit);
+
+		[DllImport("libc")]
+		static extern int setrlimit(int resource, ulong[] limit);
+
+		[DllImport("libc")]
+		static extern IntPtr signal(int number, IntPtr handler);
 
 		static String Temp() {
 			String dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
