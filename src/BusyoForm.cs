@@ -346,7 +346,7 @@ namespace s12newed
             this.rbnYumihei.Checked = this.Busyo.Heika == 2;
             // Setting SelectedIndex beyond the 56 tactic items (0-55) throws
             // ArgumentOutOfRangeException, so Senpo must already be in range.
-            this.cbxSenpo.SelectedIndex = (int)this.Busyo.Senpo;
+            this.cbxSenpo.SelectedIndex = this.Busyo.Senpo;
             this.tbxSei.Text = this.Busyo.Sei;
             this.tbxMei.Text = this.Busyo.Mei;
             this.tbxAza.Text = this.Busyo.Aza;
@@ -357,7 +357,7 @@ namespace s12newed
             // the pair.
             this.rbnFemale.Checked = !this.rbnMale.Checked;
             // The voice list has 14 items, so Voice must be 0-13 or this assignment throws.
-            this.cbxVoice.SelectedIndex = (int)this.Busyo.Voice;
+            this.cbxVoice.SelectedIndex = this.Busyo.Voice;
             this.tbxYumo.Text = this.Busyo.Yumo.ToString();
             // Integer halving drops an odd stored value's low bit. For example, a stored 5 shows
             // as 2 and is written back as 4 on OK.

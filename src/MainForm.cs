@@ -453,8 +453,7 @@ namespace s12newed {
 				// to bool assumes the bound property is bool for each of these column names.
 				String name = grdBusyoList.Columns[e.ColumnIndex].Name;
 				if ("性別".Equals(name)) {
-					bool c = (bool)e.Value;
-					if (c) {
+					if ((bool)e.Value) {
 						e.Value = "男";
 					} else {
 						e.Value = "女";
